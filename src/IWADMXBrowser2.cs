@@ -102,6 +102,129 @@ namespace com.sap.bi.et.wad.AxSAPWADMXHTML
 
     }
     /// <summary>
+    /// Holds the raw event object for a drop on the hosted document.
+    /// </summary>
+    public class _IWADMXBrowser2Events_DocOnDropEvent
+    {
+        public Object pEventObj;
+
+        public _IWADMXBrowser2Events_DocOnDropEvent(Object pEventObj)
+        {
+            this.pEventObj = pEventObj;
+        }
+
+    }
+    /// <summary>
+    /// Carries the point and element for an annotator context menu; the element may be null.
+    /// </summary>
+    public class _IWADMXBrowser2Events_AnnotatorContextMenuEvent
+    {
+        public int x;
+
+        public int y;
+
+        public Object hTMLElement;
+
+        public _IWADMXBrowser2Events_AnnotatorContextMenuEvent(int x, int y, Object hTMLElement)
+        {
+            this.x = x;
+            this.y = y;
+            this.hTMLElement = hTMLElement;
+        }
+
+    }
+    /// <summary>
+    /// Carries the point and element the pointer moved over in an annotator; the element may be
+    /// null.
+    /// </summary>
+    public class _IWADMXBrowser2Events_AnnotatorMouseOverEvent
+    {
+        public int x;
+
+        public int y;
+
+        public Object hTMLElement;
+
+        public _IWADMXBrowser2Events_AnnotatorMouseOverEvent(int x, int y, Object hTMLElement)
+        {
+            this.x = x;
+            this.y = y;
+            this.hTMLElement = hTMLElement;
+        }
+
+    }
+    /// <summary>
+    /// Carries the point where a context menu is asked for and the element under it.
+    /// </summary>
+    public class _IWADMXBrowser2Events_ContextMenu2Event
+    {
+        public int x;
+
+        public int y;
+
+        public Object hTMLElement;
+
+        public _IWADMXBrowser2Events_ContextMenu2Event(int x, int y, Object hTMLElement)
+        {
+            this.x = x;
+            this.y = y;
+            this.hTMLElement = hTMLElement;
+        }
+
+    }
+    /// <summary>
+    /// Carries the id of the context-menu entry that was clicked.
+    /// </summary>
+    public class _IWADMXBrowser2Events_ContextMenuClickedEvent
+    {
+        public int itemID;
+
+        public _IWADMXBrowser2Events_ContextMenuClickedEvent(int itemID)
+        {
+            this.itemID = itemID;
+        }
+
+    }
+    /// <summary>
+    /// Carries the address of the document that finished loading.
+    /// </summary>
+    public class _IWADMXBrowser2Events_MXDocumentCompleteEventEvent
+    {
+        public string uRL;
+
+        public _IWADMXBrowser2Events_MXDocumentCompleteEventEvent(string uRL)
+        {
+            this.uRL = uRL;
+        }
+
+    }
+    /// <summary>
+    /// Holds the raw event object for a selection change in the hosted document.
+    /// </summary>
+    public class _IWADMXBrowser2Events_SelChangedEvent
+    {
+        public Object pEventObj;
+
+        public _IWADMXBrowser2Events_SelChangedEvent(Object pEventObj)
+        {
+            this.pEventObj = pEventObj;
+        }
+
+    }
+    /// <summary>
+    /// Carries the element now selected; null when nothing is.
+    /// </summary>
+    public class _IWADMXBrowser2Events_SelectionChangedEvent
+    {
+        public Object hTMLElement;
+
+        public _IWADMXBrowser2Events_SelectionChangedEvent(Object hTMLElement)
+        {
+            this.hTMLElement = hTMLElement;
+        }
+
+    }
+    /// <summary>
     /// Each handler takes the sender first and a typed argument object second, without deriving
     /// that argument from EventArgs; the attribute silences the analyzer warning this shape raises.
     /// </summary>
